@@ -16,13 +16,10 @@ namespace ASP
 
         [System.Diagnostics.DebuggerNonUserCodeAttribute()]
         public admin_reporting_edit_aspx() {
-            string[] dependencies;
-            ((global::admin_reporting_edit)(this)).AppRelativeVirtualPath = "~/admin/reporting/edit.aspx";
-            if ((global::ASP.admin_reporting_edit_aspx.@__initialized == false)) {
-                dependencies = new string[1];
-                dependencies[0] = "~/admin/reporting/edit.aspx";
-                global::ASP.admin_reporting_edit_aspx.@__fileDependencies = this.GetWrappedFileDependencies(dependencies);
-                global::ASP.admin_reporting_edit_aspx.@__initialized = true;
+            this.AppRelativeVirtualPath = "~/admin/reporting/edit.aspx";
+            if (!@__initialized) {
+                @__fileDependencies = this.GetWrappedFileDependencies(new string[] { "~/admin/reporting/edit.aspx" });
+                @__initialized = true;
             }
         }
 
